@@ -1,0 +1,126 @@
+using System.Collections;
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class GesloPoveži : MonoBehaviour
+{
+    private TMP_InputField TextMeshProText;
+    public TMP_InputField mainInputField;
+    public GameObject gumbPovezi;
+    public int vklopljen;
+    public int da;
+    public float stevec;
+    public float tocke;
+    public GameObject konec;
+    public Text konectocke;
+    // Start is called before the first frame update
+    void Start()
+    {
+        gumbPovezi.SetActive(true);
+        konec.SetActive(false);
+        konectocke.enabled = false;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    IEnumerator zamenjaj()
+    {
+        yield return new WaitForSeconds(3f);
+        SceneManager.LoadScene("Wifi povezan");
+    }
+    public void OnMouseDown()
+    {
+        Kokla s1 =GameObject.Find("ButtonWifiKokla").GetComponent<Kokla>();
+        Debug.Log(s1.jekokla);
+        
+        
+        if (mainInputField.text.Equals("10001 00110 10101"))
+        {
+            konectocke.enabled = true;
+           stevec++;
+            Debug.Log("nova scena, wifi povezan");
+           gumbPovezi.SetActive(true);
+           vklopljen = 1;
+           konec.SetActive(true);
+            
+                if (stevec == 1)
+                {
+                    tocke = 10;
+                    konectocke.text = "Points: " + 10;
+                    PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                    ScoreScript.scoreValue+=tocke;
+                    if (s1.jekokla == 0)
+                    {
+                        
+                        tocke = 15;
+                        konectocke.text = "Points: " + 10;
+                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                        StartCoroutine("zamenjaj");
+                    }
+                }
+                else if (stevec > 1 && stevec <= 3)
+                {
+                    tocke = 5;
+                    konectocke.text = "Points: " + 5;
+                    PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                    ScoreScript.scoreValue+=tocke;
+                    if (s1.jekokla == 0)
+                    {
+                        
+                        tocke = 10;
+                        konectocke.text = "Points: " + 5;
+                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                        StartCoroutine("zamenjaj");
+                    }
+                }
+                else if (stevec > 3 && stevec < 6)
+                {
+                    tocke = 2;
+                    konectocke.text = "Points: " + 2;
+                    PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                    ScoreScript.scoreValue+=tocke;
+                    if (s1.jekokla == 0)
+                    {
+                        
+                        tocke = 7;
+                        konectocke.text = "Points: " + 2;
+                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                        StartCoroutine("zamenjaj");
+                    }
+                }
+                else
+                {
+                    tocke = 1;
+                    konectocke.text = "Points: " + 1;
+                    PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                    ScoreScript.scoreValue+=tocke;
+                    if (s1.jekokla == 0)
+                    {
+                        
+                        tocke = 6;
+                        konectocke.text = "Points: " + 1 ;
+                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
+                        StartCoroutine("zamenjaj");
+                    }
+                }
+                
+            
+        }
+        else
+        {
+            stevec++;
+           
+           Debug.Log("ne a dela."+mainInputField.text);
+           mainInputField.text = "";
+           
+        }
+    }
+    
+}

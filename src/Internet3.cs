@@ -1,0 +1,35 @@
+using UnityEngine;
+
+public class Internet3 : MonoBehaviour
+{
+
+    public GameObject internet;
+
+    public int stevecI;
+    // Start is called before the first frame update
+    void Start()
+    {
+        stevecI = 2;
+        internet.SetActive(false);
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    public void OnMouseDown()
+    {
+        if (stevecI % 2 == 0)
+        {
+            internet.SetActive(true);
+            stevecI++;
+        }
+        else
+        {
+            internet.SetActive(false);
+            stevecI++;
+        }
+    }
+}

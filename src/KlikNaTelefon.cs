@@ -1,0 +1,23 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class KlikNaTelefon : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+    public void OnMouseDown() {
+
+        // Scene name must match a build-settings scene exactly.
+        SceneManager.LoadScene("Pin koda z misijo");
+
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Random = UnityEngine.Random;
+
+public class SestraGovor : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    private void OnMouseDown()
+    {
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Janez hoja2");
+
+    }
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace TMPro
+{
+    [System.Serializable]
+    public class TMP_DigitValidator : TMP_InputValidator
+    {
+        public override char Validate(ref string text, ref int pos, char ch)
+        {
+            if (ch >= '0' && ch <= '9')
+            {
+                pos += 1;
+                return ch;
+            }
+
+            return '\0';
+        }
+    }
+}
