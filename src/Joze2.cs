@@ -39,7 +39,7 @@ public class Joze2 : MonoBehaviour
         Debug.Log(sprememba.stevec);
         Metka metka = UnityEngine.GameObject.Find("Gumb (Metka)").GetComponent<Metka>();
         // Sets this mail's flag on Metka to 1 and clears the welcome-mail flag, which dobrodosli
-        // also clears.
+        // sets to 1.
         metka.nijozeucnilisti = 1;
         metka.nipmaildobrodosli = 0;
         // Parity of sprememba.stevec picks the image: even r with barva 2, odd m with barva 3.

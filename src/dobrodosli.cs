@@ -34,7 +34,7 @@ public class dobrodosli : MonoBehaviour
         sprememba sprememba = GameObject.Find("Gumb (tema)").GetComponent<sprememba>();
         Debug.Log(sprememba.stevec);
         
-        GameObject.Find("Gumb (Metka)").GetComponent<Metka>().nipmaildobrodosli=0;
+        GameObject.Find("Gumb (Metka)").GetComponent<Metka>().nipmaildobrodosli=1;
         gumburos.SetActive(false);
         gumbjozeucnilisti.SetActive(false);
         // Even sprememba.stevec uses the r image and barva 2, odd uses m and barva 3; Joze.barva

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using UnityEngine;
 using UnityStandIn;
+using Xunit;
 
 // The stand-in's world is shared: tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -33,4 +34,13 @@ public abstract class SceneTest
     protected static object Field(object script, string name) => script.GetType().GetField(name).GetValue(script);
 
     protected static bool Shown(object shown) => shown is GameObject o ? o.activeSelf : ((Behaviour)shown).enabled;
+
+    /// <summary>Nothing loads before the given seconds are over; then the scene does.</summary>
+    protected static void AssertLoadsAfter(double seconds, string scene)
+    {
+        Host.Run(seconds - Host.FrameTime);
+        Assert.Null(Host.LoadedScene);
+        Host.Run(Host.FrameTime);
+        Assert.Equal(scene, Host.LoadedScene);
+    }
 }
