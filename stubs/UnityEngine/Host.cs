@@ -69,15 +69,12 @@ namespace UnityStandIn
             for (long n = (long)Math.Round(seconds / FrameTime); n > 0; n--) Frame();
         }
 
-        /// <summary>A mouse click on an active object: OnMouseDown, then OnPointerClick where handled.</summary>
+        /// <summary>A mouse click on an active object: OnMouseDown of its behaviours, then OnPointerClick of those that handle it.</summary>
         public static void Click(GameObject target)
         {
             if (!target.activeSelf || !objects.Contains(target)) return;
-            foreach (var behaviour in target.components.OfType<MonoBehaviour>().ToArray())
-            {
-                Send(behaviour, "OnMouseDown");
-                if (behaviour is IPointerClickHandler handler) handler.OnPointerClick(new PointerEventData());
-            }
+            SendAll(target, "OnMouseDown");
+            foreach (var handler in target.components.OfType<IPointerClickHandler>().ToArray()) handler.OnPointerClick(new PointerEventData());
         }
 
         /// <summary>Another object's 2D collider enters the target's trigger.</summary>
@@ -103,13 +100,12 @@ namespace UnityStandIn
         }
 
         static IEnumerable<MonoBehaviour> Live() =>
-            objects.ToArray().Where(o => o.activeSelf && objects.Contains(o))
-                .SelectMany(o => o.components.OfType<MonoBehaviour>().ToArray())
-                .Where(b => b.enabled && objects.Contains(b.gameObject) && b.gameObject.activeSelf);
+            objects.ToArray().SelectMany(o => o.components.OfType<MonoBehaviour>().ToArray())
+                .Where(b => b.enabled && b.gameObject.activeSelf && objects.Contains(b.gameObject));
 
-        static void SendAll(GameObject target, string message, object argument)
+        static void SendAll(GameObject target, string message, params object[] arguments)
         {
-            foreach (var behaviour in target.components.OfType<MonoBehaviour>().ToArray()) Send(behaviour, message, argument);
+            foreach (var behaviour in target.components.OfType<MonoBehaviour>().ToArray()) Send(behaviour, message, arguments);
         }
 
         static void Send(MonoBehaviour behaviour, string message, params object[] arguments)
