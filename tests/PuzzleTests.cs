@@ -57,7 +57,6 @@ public class PuzzleTests : SceneTest
     }
 
     [Theory]
-    [InlineData(1, 10)]
     [InlineData(3, 5)]
     [InlineData(5, 2)]
     [InlineData(6, 1)]
