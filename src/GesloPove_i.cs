@@ -37,6 +37,7 @@ public class GesloPoveži : MonoBehaviour
     }
     public void OnMouseDown()
     {
+        if (vklopljen == 1) return; // že povezan
         Kokla s1 =GameObject.Find("ButtonWifiKokla").GetComponent<Kokla>();
         Debug.Log(s1.jekokla);
         
@@ -59,9 +60,7 @@ public class GesloPoveži : MonoBehaviour
                     if (s1.jekokla == 0)
                     {
                         
-                        tocke = 15;
                         konectocke.text = "Points: " + 10;
-                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                         StartCoroutine("zamenjaj");
                     }
                 }
@@ -74,9 +73,7 @@ public class GesloPoveži : MonoBehaviour
                     if (s1.jekokla == 0)
                     {
                         
-                        tocke = 10;
                         konectocke.text = "Points: " + 5;
-                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                         StartCoroutine("zamenjaj");
                     }
                 }
@@ -89,9 +86,7 @@ public class GesloPoveži : MonoBehaviour
                     if (s1.jekokla == 0)
                     {
                         
-                        tocke = 7;
                         konectocke.text = "Points: " + 2;
-                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                         StartCoroutine("zamenjaj");
                     }
                 }
@@ -104,9 +99,7 @@ public class GesloPoveži : MonoBehaviour
                     if (s1.jekokla == 0)
                     {
                         
-                        tocke = 6;
                         konectocke.text = "Points: " + 1 ;
-                        PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                         StartCoroutine("zamenjaj");
                     }
                 }

@@ -40,7 +40,6 @@ public class dvojisko : MonoBehaviour
     IEnumerator ExampleCoroutine() //čas se izpisuje za toliko kolikor v korutini pišemo
     {
         yield return new WaitForSeconds(2);
-        lahko_klikam = true;
         info.text = "";
         primer.text = "";
         vrednost = 0;
@@ -49,6 +48,7 @@ public class dvojisko : MonoBehaviour
 
         if (stevec < 10) //igre se ne konča
         {
+            lahko_klikam = true;
             for (int i = 0; i <= 4; i++) //5 bitne zapis
             {
 

@@ -38,6 +38,9 @@ public class PuzzleTests : SceneTest
         Assert.True(Shown(wifi.konec) && Shown(wifi.konectocke));
         Assert.Equal("Points: 10", wifi.konectocke.text);
         Assert.Equal(10, ScoreScript.scoreValue);
+        Host.Click(wifi.gameObject); // connected: a second click awards nothing more
+        Assert.Equal(10, ScoreScript.scoreValue);
+        Assert.Equal(10, PlayerPrefs.GetFloat("zbrano"));
         AssertLoadsAfter(3, "Wifi povezan");
 
         Host.Reset();
@@ -76,6 +79,7 @@ public class PuzzleTests : SceneTest
         Host.Click(wifi.gameObject);
         Assert.Equal("Points: " + points, wifi.konectocke.text);
         Assert.Equal(points, ScoreScript.scoreValue);
+        Assert.Equal(points, PlayerPrefs.GetFloat("zbrano"));
 
         ScoreScript.scoreValue = 0;
         var mail = Build<VpisMail>();
@@ -155,8 +159,9 @@ public class PuzzleTests : SceneTest
         }
         Assert.True(Shown(quiz.konec));
         Assert.Equal("Points: 7", quiz.konectocke.text);
-        Assert.Equal(7, ScoreScript.scoreValue);
+        Host.Click(quiz.gameObject); // the end screen takes no more answers
         AssertLoadsAfter(3, "Janez po drugi moznosti");
+        Assert.Equal(7, ScoreScript.scoreValue);
     }
 
     [Fact]

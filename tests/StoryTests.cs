@@ -271,8 +271,9 @@ public class StoryTests : SceneTest
         int pos = 0;
         var digits = new TMP_DigitValidator();
         Assert.Equal('7', digits.Validate(ref text, ref pos, '7'));
-        Assert.Equal(1, pos);
         Assert.Equal('\0', digits.Validate(ref text, ref pos, 'a'));
+        Assert.Equal(("7", 1), (text, pos));
+        text = "";
         var phone = new TMP_PhoneNumberValidator();
         Assert.Equal('\0', phone.Validate(ref text, ref pos, 'x'));
         foreach (char digit in "0123456789") phone.Validate(ref text, ref pos, digit);
