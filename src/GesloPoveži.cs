@@ -38,8 +38,8 @@ public class GesloPoveži : MonoBehaviour
     public void OnMouseDown()
     {
         if (vklopljen == 1) return; // že povezan
-        Kokla s1 =GameObject.Find("ButtonWifiKokla").GetComponent<Kokla>();
-        Debug.Log(s1.jekokla);
+        Kokla kokla =GameObject.Find("ButtonWifiKokla").GetComponent<Kokla>();
+        Debug.Log(kokla.jekokla);
         
         
         if (mainInputField.text.Equals("10001 00110 10101"))
@@ -57,7 +57,7 @@ public class GesloPoveži : MonoBehaviour
                     konectocke.text = "Points: " + 10;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
-                    if (s1.jekokla == 0)
+                    if (kokla.jekokla == 0)
                     {
                         
                         konectocke.text = "Points: " + 10;
@@ -70,7 +70,7 @@ public class GesloPoveži : MonoBehaviour
                     konectocke.text = "Points: " + 5;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
-                    if (s1.jekokla == 0)
+                    if (kokla.jekokla == 0)
                     {
                         
                         konectocke.text = "Points: " + 5;
@@ -83,7 +83,7 @@ public class GesloPoveži : MonoBehaviour
                     konectocke.text = "Points: " + 2;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
-                    if (s1.jekokla == 0)
+                    if (kokla.jekokla == 0)
                     {
                         
                         konectocke.text = "Points: " + 2;
@@ -96,7 +96,7 @@ public class GesloPoveži : MonoBehaviour
                     konectocke.text = "Points: " + 1;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
-                    if (s1.jekokla == 0)
+                    if (kokla.jekokla == 0)
                     {
                         
                         konectocke.text = "Points: " + 1 ;

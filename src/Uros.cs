@@ -39,13 +39,13 @@ public class Uros : MonoBehaviour
             metka.nipmaildobrodosli = 0;
 
         
-        Joze prziv =GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
-        Debug.Log(prziv.barva);
-        sprememba ok =GameObject.Find("Gumb (tema)").GetComponent<sprememba>();
-        Debug.Log(ok.stevec);
+        Joze joze =GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
+        Debug.Log(joze.barva);
+        sprememba sprememba =GameObject.Find("Gumb (tema)").GetComponent<sprememba>();
+        Debug.Log(sprememba.stevec);
         gumbjozeucnilisti.SetActive(false);
         gumbpmaildobrodosli.SetActive(false);
-        if (ok.stevec % 2 == 0)
+        if (sprememba.stevec % 2 == 0)
         {
             
             prazenr.enabled = true;
@@ -53,7 +53,7 @@ public class Uros : MonoBehaviour
             predstavitev.enabled = true;
            urostext.enabled = true;
            prazenbarvau = 2;
-           prziv.barva = 2;
+           joze.barva = 2;
             
         }
         else
@@ -64,7 +64,7 @@ public class Uros : MonoBehaviour
             predstavitev.enabled = true;
           urostext.enabled = true;
           prazenbarvau = 3;
-          prziv.barva = 3;
+          joze.barva = 3;
         }
     }
 }

@@ -55,14 +55,14 @@ public class pMail : MonoBehaviour
         sprememba sprememba=GameObject.Find("Gumb (tema)").GetComponent<sprememba>();
         Debug.Log(sprememba.stevec);
         
-        Joze barva=GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
-        Debug.Log(barva.barva);
+        Joze joze=GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
+        Debug.Log(joze.barva);
         
         Metka prazenmetka = GameObject.Find("Gumb (Metka)").GetComponent<Metka>();
         Debug.Log(prazenmetka.prazenbarva);
         Uros prazenuros = GameObject.Find("Gumb (Uros)").GetComponent<Uros>();
         Debug.Log(prazenuros.prazenbarvau);
-        if (sprememba.stevec % 2 == 0 && barva.barva==2)
+        if (sprememba.stevec % 2 == 0 && joze.barva==2)
         {
            rdec.enabled = true;
            modr.enabled = false;
@@ -70,7 +70,7 @@ public class pMail : MonoBehaviour
            jozeodprtm.enabled = false;
            prenosr.enabled = false;
            prenosm.enabled = false;
-           barva.barva = 0;
+           joze.barva = 0;
            prazenmetka.prazenbarva = 0;
             
            prazenr.enabled = false;
@@ -93,7 +93,7 @@ public class pMail : MonoBehaviour
            
         }
         
-       else if (sprememba.stevec % 2 == 1 && barva.barva==3) 
+       else if (sprememba.stevec % 2 == 1 && joze.barva==3) 
         {
           modr.enabled = true;
           rdec.enabled = false;
@@ -101,7 +101,7 @@ public class pMail : MonoBehaviour
           jozeodprtm.enabled = false;
           prenosr.enabled = false;
           prenosm.enabled = false;
-          barva.barva = 0;
+          joze.barva = 0;
           prazenmetka.prazenbarva = 0;
           prazenr.enabled = false;
           prazenm.enabled = false;

@@ -34,15 +34,15 @@ public class prenos : MonoBehaviour
         sprememba sprememba=GameObject.Find("Gumb (tema)").GetComponent<sprememba>();
         Debug.Log(sprememba.stevec);
         
-        Joze barva=GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
-        Debug.Log(barva.barva);
+        Joze joze=GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
+        Debug.Log(joze.barva);
 
-        if (sprememba.stevec % 2 == 0 && barva.barva==2)
+        if (sprememba.stevec % 2 == 0 && joze.barva==2)
         {
             prenosr.enabled = true;
             prenosm.enabled = false;
         }
-        else if (sprememba.stevec % 2 == 1 && barva.barva==3)
+        else if (sprememba.stevec % 2 == 1 && joze.barva==3)
         {
             prenosm.enabled = true;
             prenosr.enabled = false;

@@ -49,21 +49,21 @@ public class sprememba : MonoBehaviour
             modr.enabled = false;
         }
         
-         Joze prenosenost = GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
-         Debug.Log(prenosenost.barva);
-         if (prenosenost.barva == 2)
+         Joze joze = GameObject.Find("Gumb (Joze)").GetComponent<Joze>();
+         Debug.Log(joze.barva);
+         if (joze.barva == 2)
          {
              jozeodprtm.enabled = true;
              jozeodprtr.enabled = false;
-             prenosenost.barva = 3;
+             joze.barva = 3;
              gumbmeteka.SetActive(false);
              gumburos.SetActive(false);
          }
-         else if (prenosenost.barva == 3)
+         else if (joze.barva == 3)
          {
              jozeodprtr.enabled = true;
              jozeodprtm.enabled = false;
-             prenosenost.barva = 2;
+             joze.barva = 2;
              gumbmeteka.SetActive(false);
              gumburos.SetActive(false);
          }
