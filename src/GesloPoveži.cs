@@ -54,52 +54,52 @@ public class GesloPoveži : MonoBehaviour
                 if (stevec == 1)
                 {
                     tocke = 10;
-                    konectocke.text = "Points: " + 10;
+                    konectocke.text = "Points: " + tocke;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
                     if (kokla.jekokla == 0)
                     {
                         
-                        konectocke.text = "Points: " + 10;
+                        konectocke.text = "Points: " + tocke;
                         StartCoroutine("zamenjaj");
                     }
                 }
                 else if (stevec > 1 && stevec <= 3)
                 {
                     tocke = 5;
-                    konectocke.text = "Points: " + 5;
+                    konectocke.text = "Points: " + tocke;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
                     if (kokla.jekokla == 0)
                     {
                         
-                        konectocke.text = "Points: " + 5;
+                        konectocke.text = "Points: " + tocke;
                         StartCoroutine("zamenjaj");
                     }
                 }
                 else if (stevec > 3 && stevec < 6)
                 {
                     tocke = 2;
-                    konectocke.text = "Points: " + 2;
+                    konectocke.text = "Points: " + tocke;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
                     if (kokla.jekokla == 0)
                     {
                         
-                        konectocke.text = "Points: " + 2;
+                        konectocke.text = "Points: " + tocke;
                         StartCoroutine("zamenjaj");
                     }
                 }
                 else
                 {
                     tocke = 1;
-                    konectocke.text = "Points: " + 1;
+                    konectocke.text = "Points: " + tocke;
                     PlayerPrefs.SetFloat("zbrano", PlayerPrefs.GetFloat("zbrano")+tocke);
                     ScoreScript.scoreValue+=tocke;
                     if (kokla.jekokla == 0)
                     {
                         
-                        konectocke.text = "Points: " + 1 ;
+                        konectocke.text = "Points: " + tocke;
                         StartCoroutine("zamenjaj");
                     }
                 }
