@@ -65,7 +65,7 @@ public class PlayerMove : MonoBehaviour
         }
         else {
             // Any trigger not tagged PickUp hides kost, which ends the run below.
-            kost.gameObject.SetActive(false);
+            kost.SetActive(false);
 
                     }
         if (!kost.activeSelf) { 

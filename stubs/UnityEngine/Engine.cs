@@ -24,7 +24,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get; }
-        public GameObject gameObject => this;
         public bool activeSelf => active;
         public bool CompareTag(string tag) => this.tag == tag;
 
