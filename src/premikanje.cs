@@ -51,8 +51,6 @@ public class premikanje : MonoBehaviour
             localScale.x =0.15f;                
             
             transform.localScale = localScale; 
-           Vector3 newPos = transform.position;
-           newPos.x += 1;
             rb2d.velocity = new Vector2(1 * speed, 0);
          anim.SetBool("hojadesno", true);           
             
